@@ -1,0 +1,10 @@
+CREATE TABLE CustomerInformation (
+    SNO INTEGER PRIMARY KEY AUTOINCREMENT,
+    CustomerID INT NOT NULL,
+    First_Name NVARCHAR,
+    Last_Name NVARCHAR,
+    Email NVARCHAR,
+    Phone NVARCHAR,
+    User_Name NVARCHAR,
+    Password NVARCHAR
+);
