@@ -21,7 +21,7 @@ namespace SampleCustomerInformationDataAccessLayer
                 using (SampleCustomerInformationEntities dbContext = new SampleCustomerInformationEntities())
                 {
                     CustomerInformation customerInfo = new CustomerInformation();
-                    customerInfo.CustomerID= dbContext.CustomerInformations.Count()+1;
+                    customerInfo.CustomerID= (dbContext.CustomerInformations.Max(x => (int?)x.CustomerID) ?? 0)+1;
                     customerInfo.First_Name = firstName;
                     customerInfo.Last_Name = lastName;
                     customerInfo.Email = email;

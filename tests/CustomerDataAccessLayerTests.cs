@@ -26,9 +26,11 @@ public class CustomerDataAccessLayerTests
         Assert.True(register.RegisterCustomer("Bob", "Ray", "bob@example.com", "555-0101", "hunter2"));
         using (var dbContext = new SampleCustomerInformationEntities())
         {
-            var bob = dbContext.CustomerInformations.Single(x => x.Email == "bob@example.com");
-            Assert.Equal(2, bob.CustomerID);
-            Assert.Equal("bob@example.com", bob.User_Name);
+            dbContext.Database.ExecuteSqlCommand("DELETE FROM CustomerInformation WHERE SNO = 1");
+            Assert.True(register.RegisterCustomer("Cy", "Day", "cy@example.com", "555-0102", "pw"));
+            var cy = dbContext.CustomerInformations.Single(x => x.Email == "cy@example.com");
+            Assert.Equal(3, cy.CustomerID);
+            Assert.Equal("cy@example.com", cy.User_Name);
         }
     }
 

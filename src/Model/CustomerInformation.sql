@@ -1,6 +1,6 @@
 CREATE TABLE CustomerInformation (
     SNO INTEGER PRIMARY KEY AUTOINCREMENT,
-    CustomerID INT NOT NULL,
+    CustomerID INT NOT NULL UNIQUE,
     First_Name NVARCHAR,
     Last_Name NVARCHAR,
     Email NVARCHAR,
