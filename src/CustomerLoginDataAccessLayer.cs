@@ -17,8 +17,7 @@ namespace SampleCustomerInformationDataAccessLayer
             {
                 using (SampleCustomerInformationEntities dbContext = new SampleCustomerInformationEntities())
                 {
-                    CustomerInformation customerInformation = new CustomerInformation();
-                    customerInformation = dbContext.CustomerInformations.FirstOrDefault(x => x.User_Name == userName && x.Password == loginPassword);
+                    CustomerInformation customerInformation = dbContext.CustomerInformations.FirstOrDefault(x => x.User_Name == userName && x.Password == loginPassword);
                     if (customerInformation != null)
                         return true;
                     else
